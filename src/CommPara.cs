@@ -35,6 +35,14 @@ namespace CD4553V_CONF
         static public byte MDLF = 0;
         static public byte MDLERR = 0;
 
+        static CommPara()
+        {
+            for (int i = 0; i < TaskList.Length; i++)
+            {
+                TaskList[i] = "None";
+            }
+        }
+
         static public void TaskListUpdate(string task)
         {
             int i;
