@@ -71,9 +71,8 @@ namespace CD4553V_CONF
             {
                 SortTempTBL[i] = "None";
             }
-            i = 0;
             int j = 0;
-            for (; i < TaskList.Length; i++)
+            for (i = 0; i < TaskList.Length; i++)
             {
                 if (TaskList[i] != "None")
                 {
